@@ -70,7 +70,7 @@ namespace GardaNo._0
         /// offsets 20-22, the reverse of caculateFreq. A string that fails to parse gives three
         /// zero bytes, which caculateFreq shows as an empty string.
         /// </summary>
-        private byte[] caculateFreqForTx(string freq)
+        internal static byte[] caculateFreqForTx(string freq)
         {
             UInt32 Freq;
             byte[] buffer = new byte[3];
@@ -104,7 +104,7 @@ namespace GardaNo._0
         /// Turns the 3-byte big-endian raw value into the display string. A zero first byte means
         /// no frequency and gives an empty string.
         /// </summary>
-        private string caculateFreq(byte[] dat)
+        internal static string caculateFreq(byte[] dat)
         {
             UInt32 dx;
             if (dat[0] != 0)
@@ -133,17 +133,10 @@ namespace GardaNo._0
                 return "" ;
                
         }
-        /// <summary>
-        /// Writes the tuning values into a fixed 256-byte record. Only offsets 0-79 are used, and
-        /// the rest stay zero. The offsets must stay in step with DisplayOpenFile, which reads them
-        /// back by fixed index.
-        /// </summary>
         private void SaveFileBtnEvt()
         {
-            int i = 0;
             String filter = "数据文件(*.atx5)|*.atx5;||"; //后缀名
             SaveFileDialog saveFileDialog = new SaveFileDialog();
-            Byte[] bufForWriteFile = new byte[256];
             saveFileDialog.Filter = filter;
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
@@ -153,95 +146,8 @@ namespace GardaNo._0
                 FileStream fs = new FileStream(filename, FileMode.Create, FileAccess.Write);
                 try
                 {
-                    // 16-bit values are stored high byte first. Any bits above 16 are dropped.
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq0 >> 8);
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq0);
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq1 >> 8);
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq1);
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq2 >> 8);
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq2);
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq3 >> 8);
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq3);
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq4 >> 8);
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq4);
-                    // Single-byte fields keep only the low 8 bits of each value.
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powh0;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powh1;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powh2;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powh3;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powh4;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powl0;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powl1;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powl2;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powl3;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powl4;
-                    //从显示数据转换成原始数据
-                    byte[] dat = caculateFreqForTx(bufForDat.dataTune.Oldfreq);
-                    bufForWriteFile[i++] = dat[0];
-                    bufForWriteFile[i++] = dat[1];
-                    bufForWriteFile[i++] = dat[2];
-
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Lowvol;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Txlowvol;
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freqbias0 >> 8);
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freqbias0);
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freqbias1>>8);
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freqbias1);
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freqbias2>>8);
-                    bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freqbias2);
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Ctcbias;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Dcsbias;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Micgain;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Pgagain;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sq1;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sq5;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sq9;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.ZaoshenW;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.ZaoshenN;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.RxtiaozhiW;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.RxtiaozhiN;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Ruochangqiang;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Ruozaoshen;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Modubit;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rsingalbit;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw0;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw1;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw2;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw3;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw4;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw5;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw6;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw7;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw8;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln0;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln1;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln2;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln3;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln4;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln5;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln6;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln7;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln8;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Oscfreq;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn1;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn2;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn3;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn4;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn5;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn6;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn7;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn8;
-                    // Offset 73. The squelch entries 9-11 below were placed after it, so they
-                    // follow the older fields instead of sitting with Sqlw0-8 and Sqln0-8.
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Lowclose;//73
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw9;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw10;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw11;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln9;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln10;
-                    bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln11;
                     // Always writes all 256 bytes, so every saved file has the same length.
-                    fs.Write(bufForWriteFile, 0, 256);
+                    fs.Write(TuneToBytes(bufForDat), 0, 256);
                 }
                 catch 
                 {
@@ -251,6 +157,105 @@ namespace GardaNo._0
                 // buffer fails.
                 fs.Close();
             }
+        }
+        /// <summary>
+        /// Writes the tuning values into a fixed 256-byte record. Only offsets 0-79 are used, and
+        /// the rest stay zero. The offsets must stay in step with DisplayOpenFile, which reads them
+        /// back by fixed index, and with FormProgressBar, which sends the first 80 bytes to the
+        /// radio.
+        /// </summary>
+        internal static byte[] TuneToBytes(Data.DataApplication bufForDat)
+        {
+            int i = 0;
+            Byte[] bufForWriteFile = new byte[256];
+            // 16-bit values are stored high byte first. Any bits above 16 are dropped.
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq0 >> 8);
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq0);
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq1 >> 8);
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq1);
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq2 >> 8);
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq2);
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq3 >> 8);
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq3);
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq4 >> 8);
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freq4);
+            // Single-byte fields keep only the low 8 bits of each value.
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powh0;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powh1;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powh2;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powh3;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powh4;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powl0;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powl1;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powl2;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powl3;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Powl4;
+            //从显示数据转换成原始数据
+            byte[] dat = caculateFreqForTx(bufForDat.dataTune.Oldfreq);
+            bufForWriteFile[i++] = dat[0];
+            bufForWriteFile[i++] = dat[1];
+            bufForWriteFile[i++] = dat[2];
+
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Lowvol;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Txlowvol;
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freqbias0 >> 8);
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freqbias0);
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freqbias1>>8);
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freqbias1);
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freqbias2>>8);
+            bufForWriteFile[i++] = (byte)(bufForDat.dataTune.Freqbias2);
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Ctcbias;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Dcsbias;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Micgain;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Pgagain;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sq1;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sq5;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sq9;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.ZaoshenW;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.ZaoshenN;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.RxtiaozhiW;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.RxtiaozhiN;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Ruochangqiang;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Ruozaoshen;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Modubit;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rsingalbit;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw0;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw1;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw2;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw3;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw4;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw5;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw6;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw7;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw8;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln0;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln1;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln2;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln3;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln4;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln5;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln6;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln7;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln8;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Oscfreq;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn1;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn2;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn3;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn4;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn5;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn6;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn7;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Rdavolumn8;
+            // Offset 73. The squelch entries 9-11 below were placed after it, so they
+            // follow the older fields instead of sitting with Sqlw0-8 and Sqln0-8.
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Lowclose;//73
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw9;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw10;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqlw11;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln9;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln10;
+            bufForWriteFile[i++] = (byte)bufForDat.dataTune.Sqln11;
+            return bufForWriteFile;
         }
         /// <summary>
         /// Loads a 256-byte record written by SaveFileBtnEvt into the controls. The offsets must

@@ -16,7 +16,7 @@ namespace GardaNo._0.Data
         internal const Int32 LCMAP_SIMPLIFIED_CHINESE = 0x02000000;
         internal const Int32 LCMAP_TRADITIONAL_CHINESE = 0x04000000;
 
-        [DllImport("kernel32", CharSet = CharSet.Auto, SetLastError = true)]
+        [DllImport("kernel32", CharSet = CharSet.Unicode, SetLastError = true)]
         internal static extern Int32 LCMapString(
         Int32 Locale,
         Int32 dwMapFlags,
