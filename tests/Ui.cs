@@ -137,10 +137,6 @@ namespace GardaNo.Tests
         readonly Process process;
         readonly string memory = Path.GetTempFileName();
 
-        public Radio() : this("/dev/ttyUSB5", "--battery 93")
-        {
-        }
-
         public Radio(string link, string options)
         {
             Link = link;
@@ -163,6 +159,16 @@ namespace GardaNo.Tests
             process.WaitForExit();
             File.Delete(Link);
             File.Delete(memory);
+        }
+    }
+
+    /// <summary>
+    /// The stand-in that a test class shares.
+    /// </summary>
+    public class RadioFixture : Radio
+    {
+        public RadioFixture() : base("/dev/ttyUSB5", "--battery 93")
+        {
         }
     }
 }
