@@ -25,6 +25,9 @@ namespace GardaNo._0
         public FormMain()
         {
             InitializeComponent();
+            // Sets the UI culture to match lang from the start, so the password dialog's
+            // resources agree with this window.
+            ChangeFormLanguage(lang);
             bs_Channel.DataSource = appData.dataChannelInfor;
             pg_System.SelectedObject = appData.dataSysInfor;
         }
