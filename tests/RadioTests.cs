@@ -22,6 +22,7 @@ namespace GardaNo.Tests
 
         public void Dispose()
         {
+            FormMain.lang = "Chinese";
             FormMain.portName = null;
             FormSetPwd.newPwd = "";
             FormSetPwd.wPwdFlg = false;
@@ -145,26 +146,27 @@ namespace GardaNo.Tests
         [Fact]
         public void AWrittenPasswordLocksReadsUntilItIsEntered()
         {
-            FormSetPwd dialog = new FormSetPwd(new DataApplication());
-            dialog.Show();
-            Ui.Get<TextBox>(dialog, "tB_NewPwd").Text = "1234";
-            Ui.Get<TextBox>(dialog, "tB_NewPwdSure").Text = "1234";
-            Assert.Equal(new[] { "成功！" }, Ui.Run(() => Ui.Click(dialog, "btn_Write")));
-            dialog.Close();
+            using (Radio locked = new Radio("/dev/ttyUSB6", ""))
+            {
+                FormMain.portName = locked.Link;
+                FormSetPwd dialog = new FormSetPwd(new DataApplication());
+                dialog.Show();
+                Ui.Get<TextBox>(dialog, "tB_NewPwd").Text = "1234";
+                Ui.Get<TextBox>(dialog, "tB_NewPwdSure").Text = "1234";
+                Assert.Equal(new[] { "成功！" }, Ui.Run(() => Ui.Click(dialog, "btn_Write")));
+                dialog.Close();
 
-            string message;
-            FormSetPwd.newPwd = "";
-            Assert.Equal(DialogResult.Cancel, Progress(new DataApplication(), "读频", radio.Link, out message));
-            Assert.Equal("密码错误!", message);
-            FormMain.lang = "English";
-            Assert.Equal(DialogResult.Cancel, Progress(new DataApplication(), "读数据", radio.Link, out message));
-            FormMain.lang = "Chinese";
-            Assert.Equal("Wrong password!", message);
+                string message;
+                FormSetPwd.newPwd = "";
+                Assert.Equal(DialogResult.Cancel, Progress(new DataApplication(), "读频", locked.Link, out message));
+                Assert.Equal("密码错误!", message);
+                FormMain.lang = "English";
+                Assert.Equal(DialogResult.Cancel, Progress(new DataApplication(), "读数据", locked.Link, out message));
+                Assert.Equal("Wrong password!", message);
 
-            FormSetPwd.newPwd = "1234";
-            Assert.Equal(DialogResult.OK, Progress(new DataApplication(), "读频", radio.Link, out message));
-            FormSetPwd.newPwd = "";
-            Assert.Equal(DialogResult.OK, Progress(new DataApplication(), "写密码", radio.Link, out message));
+                FormSetPwd.newPwd = "1234";
+                Assert.Equal(DialogResult.OK, Progress(new DataApplication(), "读频", locked.Link, out message));
+            }
         }
 
         [Fact]
