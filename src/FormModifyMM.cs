@@ -55,8 +55,10 @@ namespace GardaNo._0
         {
             // Each binding uses OnPropertyChanged, so a control change updates dataTune right away
             // rather than only on validation. Formatting is disabled, so values pass through
-            // without format conversion. The property names are strings and must match dataTune
-            // exactly, or adding the binding fails.
+            // without format conversion, except for the five Freq text boxes below: with it
+            // enabled, text that can't be parsed (an emptied box) is reported rather than thrown
+            // and leaves the data as it was. The property names are strings and must match
+            // dataTune exactly, or adding the binding fails.
             num_PowH0.DataBindings.Add("Value", bufForDat.dataTune, "Powh0", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             num_PowH1.DataBindings.Add("Value", bufForDat.dataTune, "Powh1", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             num_PowH2.DataBindings.Add("Value", bufForDat.dataTune, "Powh2", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
@@ -69,11 +71,11 @@ namespace GardaNo._0
             num_PowL4.DataBindings.Add("Value", bufForDat.dataTune, "Powl4", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             // The frequency text boxes are bound as well as handled in Leave, so typed text
             // reaches Freq0 to Freq4 both through the binding and through the Leave handlers.
-            txt_Freq0.DataBindings.Add("Text", bufForDat.dataTune, "Freq0", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
-            txt_Freq1.DataBindings.Add("Text", bufForDat.dataTune, "Freq1", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
-            txt_Freq2.DataBindings.Add("Text", bufForDat.dataTune, "Freq2", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
-            txt_Freq3.DataBindings.Add("Text", bufForDat.dataTune, "Freq3", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
-            txt_Freq4.DataBindings.Add("Text", bufForDat.dataTune, "Freq4", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
+            txt_Freq0.DataBindings.Add("Text", bufForDat.dataTune, "Freq0", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
+            txt_Freq1.DataBindings.Add("Text", bufForDat.dataTune, "Freq1", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
+            txt_Freq2.DataBindings.Add("Text", bufForDat.dataTune, "Freq2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
+            txt_Freq3.DataBindings.Add("Text", bufForDat.dataTune, "Freq3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
+            txt_Freq4.DataBindings.Add("Text", bufForDat.dataTune, "Freq4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             txt_OldFreq.DataBindings.Add("Text", bufForDat.dataTune, "OldFreq", false, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             // SelectedIndex bindings need the combo items loaded before the form shows. The stored
             // value is used as a plain item index.

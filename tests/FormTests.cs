@@ -39,6 +39,12 @@ namespace GardaNo.Tests
             Ui.Leave(freq4);
             Assert.Equal("400", freq4.Text);
             Assert.Equal(400, data.dataTune.Freq4);
+
+            TextBox freq1 = Ui.Get<TextBox>(form, "txt_Freq1");
+            freq1.Text = "";
+            Ui.Leave(freq1);
+            Assert.Equal("400", freq1.Text);
+            Assert.Equal(400, data.dataTune.Freq1);
         }
 
         [Fact]
