@@ -28,6 +28,7 @@ namespace GardaNo._0
                     // The voltage is displayed only after the progress dialog reports OK.
                     this.txt_CurBatVol.Text = BatVal.ToString();
                 }
+                formP.Dispose();
             }
         }
         #endregion
@@ -49,6 +50,7 @@ namespace GardaNo._0
                 {
                     MessageBox.Show("写数据成功！", "提示", MessageBoxButtons.OK);
                 }
+                formP.Dispose();
             }
         }
         #endregion
@@ -77,10 +79,10 @@ namespace GardaNo._0
             try
             {
                 double _freq;
-                _freq = (double)(Double.Parse(freq));
-                // Scales the MHz value by 100000, and the cast cuts off any fraction. For example,
-                // "438.5" becomes 43850000.
-                Freq = (UInt32)(_freq * 100000);
+                _freq = (double)(Double.Parse(freq, System.Globalization.CultureInfo.InvariantCulture));
+                // Scales the MHz value by 100000 and rounds it to a whole number, so a value whose
+                // double falls just below it keeps its digits. For example, "438.5" becomes 43850000.
+                Freq = (UInt32)Math.Round(_freq * 100000);
                 // Multiplying before dividing keeps precision, so 43850000 becomes 7016000
                 // (0x6B0E40). Freq * 4 wraps in UInt32 once Freq is above about 1.07e9, so the
                 // result is only meaningful below roughly 10737 MHz. Values of 2^24 or more lose
@@ -278,7 +280,7 @@ namespace GardaNo._0
                 }
                 else
                 {
-                    FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.ReadWrite);
+                    FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read);
                     // Every read lands at offset 0. A file longer than 256 bytes therefore leaves
                     // the last chunk in the buffer. A shorter file leaves the missing bytes at
                     // zero.

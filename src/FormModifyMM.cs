@@ -274,7 +274,7 @@ namespace GardaNo._0
             try
             {
                 // Empty or non-numeric text throws here and falls back to 400 in the catch.
-                d = double.Parse(txt_OldFreq.Text);
+                d = double.Parse(txt_OldFreq.Text, System.Globalization.CultureInfo.InvariantCulture);
             }
             catch
             {
@@ -288,8 +288,9 @@ namespace GardaNo._0
             }
             // The summary gives the two steps as 6.25 kHz and 5 kHz. With the entry read in the
             // same unit as the 400 to 480 range, multiplying by 100000 makes those steps 625 and
-            // 500, so both can be tested with integer remainders.
-            double test = d * 100000;
+            // 500, so both can be tested with integer remainders. The product is rounded, so a
+            // value on a step stays a whole multiple even where the double falls just below it.
+            double test = Math.Round(d * 100000);
             // A value already on either step skips the snapping and is only reformatted in the
             // else branch.
             if ((test % 625 != 0) && (test % 500 != 0))
@@ -309,7 +310,7 @@ namespace GardaNo._0
                 int mm = (int)(test) / bHigh;
                 test = mm * bHigh;
                 test = test / 100000;
-                itmp = test.ToString();
+                itmp = test.ToString(System.Globalization.CultureInfo.InvariantCulture);
                 // Pads the text to 9 characters, always three digits, a point and five decimals.
                 // In the example, "435.01" becomes "435.01000". A whole number such as "435"
                 // reaches i == 3 first, gets its point there, and ends as "435.00000".
@@ -331,7 +332,7 @@ namespace GardaNo._0
             {
                 // Keeps the same five-decimal form as the padded branch, so the box always shows
                 // one layout.
-                txt_OldFreq.Text = (test / 100000).ToString("0.00000");
+                txt_OldFreq.Text = (test / 100000).ToString("0.00000", System.Globalization.CultureInfo.InvariantCulture);
             }
         }
 
@@ -430,6 +431,7 @@ namespace GardaNo._0
                     coBox_sqlN10.SelectedIndex = progress.appData.dataTune.Sqln10;
                     coBox_sqlN11.SelectedIndex = progress.appData.dataTune.Sqln11;
                     coBox_Osc.SelectedIndex = progress.appData.dataTune.Oscfreq;
+                    num_RdaVolumn0.Value = progress.appData.dataTune.Rdavolumn0;
                     num_RdaVolumn1.Value = progress.appData.dataTune.Rdavolumn1;
                     num_RdaVolumn2.Value = progress.appData.dataTune.Rdavolumn2;
                     num_RdaVolumn3.Value = progress.appData.dataTune.Rdavolumn3;
@@ -440,6 +442,7 @@ namespace GardaNo._0
                     num_RdaVolumn8.Value = progress.appData.dataTune.Rdavolumn8;
 
                 }
+                progress.Dispose();
             }
             else
             {
@@ -469,6 +472,7 @@ namespace GardaNo._0
                     {
                         System.Windows.Forms.MessageBox.Show("写数据成功！", "提示", System.Windows.Forms.MessageBoxButtons.OK);
                     }
+                    progress.Dispose();
                 }
             }
         }
@@ -549,6 +553,7 @@ namespace GardaNo._0
                 coBox_sqlN10.SelectedIndex = temp.dataTune.Sqln10;
                 coBox_sqlN11.SelectedIndex = temp.dataTune.Sqln11;
                 coBox_Osc.SelectedIndex = temp.dataTune.Oscfreq;
+                num_RdaVolumn0.Value = temp.dataTune.Rdavolumn0;
                 num_RdaVolumn1.Value = temp.dataTune.Rdavolumn1;
                 num_RdaVolumn2.Value = temp.dataTune.Rdavolumn2;
                 num_RdaVolumn3.Value = temp.dataTune.Rdavolumn3;

@@ -106,6 +106,7 @@ namespace GardaNo._0
                     MessageBox.Show("Success！", "Tip", MessageBoxButtons.OK);
                 }
             }
+            bar.Dispose();
         }
 
         private void cBox_SetPwd_CheckedChanged(object sender, EventArgs e)

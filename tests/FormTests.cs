@@ -63,6 +63,7 @@ namespace GardaNo.Tests
             Ui.Get<NumericUpDown>(form, "num_PowH0").Value = 5;
             Ui.Get<ComboBox>(form, "coBox_sqlN11").SelectedIndex = 255;
             Ui.Get<CheckBox>(form, "cBox_Modu").Checked = false;
+            Ui.Get<NumericUpDown>(form, "num_RdaVolumn0").Value = 9;
             Assert.Equal(5, data.dataTune.Powh0);
 
             Ui.Run(() => Ui.Click(form, "btn_New"));
@@ -70,6 +71,8 @@ namespace GardaNo.Tests
             Assert.Equal(50, data.dataTune.Sqln11);
             Assert.Equal(1, data.dataTune.Modubit);
             Assert.Equal(63m, Ui.Get<NumericUpDown>(form, "num_PowH0").Value);
+            Assert.Equal(0, data.dataTune.Rdavolumn0);
+            Assert.Equal(0m, Ui.Get<NumericUpDown>(form, "num_RdaVolumn0").Value);
         }
 
         [Fact]

@@ -78,6 +78,7 @@ namespace GardaNo.Tests
                 Assert.Equal(radio.Link, FormMain.portName);
                 DataApplication data = Ui.Get<DataApplication>(writer, "appData");
                 data.dataChannelInfor[4].RxFreq = "438.50000";
+                data.dataChannelInfor[4].TxFreq = "145.01250";
                 data.dataChannelInfor[4].RxCtsDcs = "D023N";
                 data.dataChannelInfor[15].PowerMode = 1;
                 data.dataSysInfor.ToT = 180;
@@ -89,6 +90,7 @@ namespace GardaNo.Tests
                 Assert.Equal(new[] { "读频成功！" }, Ui.Run(() => Ui.Click(reader, "menu_Read")));
                 DataGridView grid = Ui.Get<DataGridView>(reader, "dgv_Channel");
                 Assert.Equal("438.50000", grid.Rows[4].Cells["RxFreq"].Value);
+                Assert.Equal("145.01250", grid.Rows[4].Cells["TxFreq"].Value);
                 Assert.Equal("D023N", grid.Rows[4].Cells["RxCtsDcs"].Value);
                 Assert.Equal(1, grid.Rows[15].Cells["PowerMode"].Value);
                 Assert.Equal(180, Ui.Get<DataApplication>(reader, "appData").dataSysInfor.ToT);

@@ -99,10 +99,10 @@ namespace GardaNo._0.Data
             xWri.WriteAttributeString(nodeOfSystemInfo[0][2], dat.Voice.ToString());
             xWri.WriteAttributeString(nodeOfSystemInfo[0][3], dat.Beep.ToString());
             // read maps attributes by position, not by name, so ToT, Save and TOTAlarm must keep
-            // slots 3 to 5.
+            // slots 3 to 5, each under its own name.
             xWri.WriteAttributeString(nodeOfSystemInfo[0][4], dat.ToT.ToString());
-            xWri.WriteAttributeString(nodeOfSystemInfo[0][5], dat.Save.ToString());
-            xWri.WriteAttributeString(nodeOfSystemInfo[0][6], dat.TOTAlarm.ToString());
+            xWri.WriteAttributeString(nodeOfSystemInfo[0][6], dat.Save.ToString());
+            xWri.WriteAttributeString(nodeOfSystemInfo[0][5], dat.TOTAlarm.ToString());
             xWri.WriteAttributeString(nodeOfSystemInfo[0][7], dat.SaveRatio.ToString());
             xWri.WriteEndElement();
             xWri.WriteEndElement();
@@ -118,11 +118,12 @@ namespace GardaNo._0.Data
         public bool read(string path, DataApplication dat)
         {
             DataApplication temp = new DataApplication();
+            XmlReader xReader = null;
             try
             {
                 int i = 0;
                 bool b = false;
-                XmlReader xReader = XmlReader.Create(path);
+                xReader = XmlReader.Create(path);
                 string node;
                 while (xReader.Read())
                 {
@@ -192,6 +193,8 @@ namespace GardaNo._0.Data
             }
             catch
             {
+                if (xReader != null)
+                    xReader.Close();
                 return false;
             }
         }
