@@ -71,10 +71,17 @@ namespace GardaNo._0
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 dgv_Channel.EndEdit();
-                bool b;
-                using (FileStream fs = new FileStream(saveFileDialog.FileName, FileMode.Create, FileAccess.Write))
+                bool b = false;
+                try
                 {
-                    b = new FileTools().save(fs, appData);
+                    using (FileStream fs = new FileStream(saveFileDialog.FileName, FileMode.Create, FileAccess.Write))
+                    {
+                        b = new FileTools().save(fs, appData);
+                    }
+                }
+                catch
+                {
+                    // A file that can't be created fails like one that can't be written.
                 }
                 if (!b)
                 {

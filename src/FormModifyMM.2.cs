@@ -144,10 +144,12 @@ namespace GardaNo._0
             {
                 string filename = saveFileDialog.FileName;
                 // FileMode.Create truncates an existing file. If filling the buffer throws, the
-                // file is left empty because the Write call is skipped.
-                FileStream fs = new FileStream(filename, FileMode.Create, FileAccess.Write);
+                // file is left empty because the Write call is skipped. A file that can't be
+                // created gets the same message.
+                FileStream fs = null;
                 try
                 {
+                    fs = new FileStream(filename, FileMode.Create, FileAccess.Write);
                     // Always writes all 256 bytes, so every saved file has the same length.
                     fs.Write(TuneToBytes(bufForDat), 0, 256);
                 }
@@ -157,7 +159,8 @@ namespace GardaNo._0
                 }
                 // Runs after the catch as well, so the stream is closed even when filling the
                 // buffer fails.
-                fs.Close();
+                if (fs != null)
+                    fs.Close();
             }
         }
         /// <summary>
