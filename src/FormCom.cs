@@ -21,8 +21,7 @@ namespace GardaNo._0
         /// </summary>
         private void FormCom_Load(object sender, EventArgs e)
         {
-            string lang = FormMain.lang;
-            ChangeFormLanguage(lang);
+            ChangeFormLanguage(FormMain.lang);
             string[] portNames = SerialPort.GetPortNames();
             if (portNames.Length > 0)
             {

@@ -79,7 +79,7 @@ namespace GardaNo._0
             try
             {
                 double _freq;
-                _freq = (double)(Double.Parse(freq, System.Globalization.CultureInfo.InvariantCulture));
+                _freq = Double.Parse(freq, System.Globalization.CultureInfo.InvariantCulture);
                 // Scales the MHz value by 100000 and rounds it to a whole number, so a value whose
                 // double falls just below it keeps its digits. For example, "438.5" becomes 43850000.
                 Freq = (UInt32)Math.Round(_freq * 100000);
@@ -128,8 +128,7 @@ namespace GardaNo._0
                 // The decimal point goes after the third digit, so the format assumes a
                 // three-digit MHz part. Fewer than three digits throws, and four digits put the
                 // point in the wrong place.
-                string str_Freq = dx.ToString().Insert(3, ".");
-                return str_Freq;
+                return dx.ToString().Insert(3, ".");
             }
             else
                 return "" ;
@@ -300,16 +299,16 @@ namespace GardaNo._0
                     // Assigning Value outside the control's Minimum/Maximum throws
                     // ArgumentOutOfRangeException. A file with out-of-range bytes stops loading
                     // partway, after some controls have already been updated.
-                    this.num_PowH0.Value = (Decimal)bufForReadFile[10];
-                    this.num_PowH1.Value = (Decimal)bufForReadFile[11];
-                    this.num_PowH2.Value = (Decimal)bufForReadFile[12];
-                    this.num_PowH3.Value = (Decimal)bufForReadFile[13];
-                    this.num_PowH4.Value = (Decimal)bufForReadFile[14];
-                    this.num_PowL0.Value = (Decimal)bufForReadFile[15];
-                    this.num_PowL1.Value = (Decimal)bufForReadFile[16];
-                    this.num_PowL2.Value = (Decimal)bufForReadFile[17];
-                    this.num_PowL3.Value = (Decimal)bufForReadFile[18];
-                    this.num_PowL4.Value = (Decimal)bufForReadFile[19];
+                    this.num_PowH0.Value = bufForReadFile[10];
+                    this.num_PowH1.Value = bufForReadFile[11];
+                    this.num_PowH2.Value = bufForReadFile[12];
+                    this.num_PowH3.Value = bufForReadFile[13];
+                    this.num_PowH4.Value = bufForReadFile[14];
+                    this.num_PowL0.Value = bufForReadFile[15];
+                    this.num_PowL1.Value = bufForReadFile[16];
+                    this.num_PowL2.Value = bufForReadFile[17];
+                    this.num_PowL3.Value = bufForReadFile[18];
+                    this.num_PowL4.Value = bufForReadFile[19];
                     //从原始数据转换成要显示的数据
                     byte[] dat = new byte[3];
                     dat[0] = bufForReadFile[20];
@@ -319,24 +318,24 @@ namespace GardaNo._0
                     // written or because the frequency text failed to parse on save.
                     this.txt_OldFreq.Text = caculateFreq(dat);
 
-                    this.num_LowVol.Value = (Decimal)bufForReadFile[23];
-                    this.num_TxLowVol.Value = (Decimal)bufForReadFile[24];
-                    this.num_FreqBias0.Value = (Decimal)((bufForReadFile[25] << 8) + bufForReadFile[26]);
-                    this.num_FreqBias1.Value = (Decimal)((bufForReadFile[27] << 8) + bufForReadFile[28]);
-                    this.num_FreqBias2.Value = (Decimal)((bufForReadFile[29] << 8) +  bufForReadFile[30]);
-                    this.num_CtcBias.Value = (Decimal)bufForReadFile[31];
-                    this.num_DcsBias.Value = (Decimal)bufForReadFile[32];
-                    this.num_MicGain.Value = (Decimal)bufForReadFile[33];
-                    this.num_PgaGain.Value = (Decimal)bufForReadFile[34];
-                    this.num_SQ1.Value = (Decimal)bufForReadFile[35];
-                    this.num_SQ5.Value = (Decimal)bufForReadFile[36];
-                    this.num_SQ9.Value = (Decimal)bufForReadFile[37];
-                    this.num_ZaoshenW.Value = (Decimal)bufForReadFile[38];
-                    this.num_ZaoshenN.Value = (Decimal)bufForReadFile[39];
-                    this.num_RxtiaozhiW.Value = (Decimal)bufForReadFile[40];
-                    this.num_RxtiaozhiN.Value = (Decimal)bufForReadFile[41];
-                    this.num_Ruochangqiang.Value = (Decimal)bufForReadFile[42];
-                    this.num_Ruozaoshen.Value = (Decimal)bufForReadFile[43];
+                    this.num_LowVol.Value = bufForReadFile[23];
+                    this.num_TxLowVol.Value = bufForReadFile[24];
+                    this.num_FreqBias0.Value = (bufForReadFile[25] << 8) + bufForReadFile[26];
+                    this.num_FreqBias1.Value = (bufForReadFile[27] << 8) + bufForReadFile[28];
+                    this.num_FreqBias2.Value = (bufForReadFile[29] << 8) +  bufForReadFile[30];
+                    this.num_CtcBias.Value = bufForReadFile[31];
+                    this.num_DcsBias.Value = bufForReadFile[32];
+                    this.num_MicGain.Value = bufForReadFile[33];
+                    this.num_PgaGain.Value = bufForReadFile[34];
+                    this.num_SQ1.Value = bufForReadFile[35];
+                    this.num_SQ5.Value = bufForReadFile[36];
+                    this.num_SQ9.Value = bufForReadFile[37];
+                    this.num_ZaoshenW.Value = bufForReadFile[38];
+                    this.num_ZaoshenN.Value = bufForReadFile[39];
+                    this.num_RxtiaozhiW.Value = bufForReadFile[40];
+                    this.num_RxtiaozhiN.Value = bufForReadFile[41];
+                    this.num_Ruochangqiang.Value = bufForReadFile[42];
+                    this.num_Ruozaoshen.Value = bufForReadFile[43];
                     // Only the exact value 1 counts as checked. Any other byte clears the box.
                     this.cBox_Modu.Checked = (bufForReadFile[44] == 1) ? true : false;
                     this.cBox_Rsingal.Checked = (bufForReadFile[45] == 1) ? true : false;
@@ -362,15 +361,15 @@ namespace GardaNo._0
                     this.coBox_sqlN7.SelectedIndex = bufForReadFile[62];
                     this.coBox_sqlN8.SelectedIndex = bufForReadFile[63];
                     this.coBox_Osc.SelectedIndex = bufForReadFile[64];
-                    this.num_RdaVolumn1.Value = (Decimal)bufForReadFile[65];
-                    this.num_RdaVolumn2.Value = (Decimal)bufForReadFile[66];
-                    this.num_RdaVolumn3.Value = (Decimal)bufForReadFile[67];
-                    this.num_RdaVolumn4.Value = (Decimal)bufForReadFile[68];
-                    this.num_RdaVolumn5.Value = (Decimal)bufForReadFile[69];
-                    this.num_RdaVolumn6.Value = (Decimal)bufForReadFile[70];
-                    this.num_RdaVolumn7.Value = (Decimal)bufForReadFile[71];
-                    this.num_RdaVolumn8.Value = (Decimal)bufForReadFile[72];
-                    this.num_LowClose.Value = (Decimal)bufForReadFile[73];
+                    this.num_RdaVolumn1.Value = bufForReadFile[65];
+                    this.num_RdaVolumn2.Value = bufForReadFile[66];
+                    this.num_RdaVolumn3.Value = bufForReadFile[67];
+                    this.num_RdaVolumn4.Value = bufForReadFile[68];
+                    this.num_RdaVolumn5.Value = bufForReadFile[69];
+                    this.num_RdaVolumn6.Value = bufForReadFile[70];
+                    this.num_RdaVolumn7.Value = bufForReadFile[71];
+                    this.num_RdaVolumn8.Value = bufForReadFile[72];
+                    this.num_LowClose.Value = bufForReadFile[73];
 
                     this.coBox_sqlW9.SelectedIndex = bufForReadFile[74];
                     this.coBox_sqlW10.SelectedIndex = bufForReadFile[75];

@@ -32,12 +32,11 @@ namespace GardaNo._0.Data
         /// <returns></returns>
         public static string ToSimplified(string pSource)
         {
-            string tempStr = "";
             // Null or empty input returns "" without calling the API. The Length check adds
             // nothing beyond IsNullOrEmpty.
             if (string.IsNullOrEmpty(pSource) || pSource.Length < 1)
             {
-                return tempStr;
+                return "";
             }
             else
             {
@@ -56,10 +55,9 @@ namespace GardaNo._0.Data
         /// <returns></returns>
         public static string ToTraditional(string pSource)
         {
-            string tempStr = "";
             if (string.IsNullOrEmpty(pSource) || pSource.Length < 1)
             {
-                return tempStr;
+                return "";
             }
             else
             {
