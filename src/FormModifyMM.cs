@@ -23,13 +23,13 @@ namespace GardaNo._0
         /// <param name="data"></param>
         public FormModifyMM(GardaNo._0.Data.DataApplication data)
         {
-            // The controls must exist before bingDingTheControls attaches bindings to them, so
+            // The controls must exist before bindingTheControls attaches bindings to them, so
             // this call comes first.
             this.InitializeComponent();
             // Replaces the instance created by the field initializer. The form edits the caller's
             // object directly, not a copy made here.
             bufForDat = data;
-            this.bingDingTheControls();
+            this.bindingTheControls();
         }
         #endregion
 
@@ -51,7 +51,7 @@ namespace GardaNo._0
         /// <summary>
         /// 控件和数据绑定
         /// </summary>
-        private void bingDingTheControls()
+        private void bindingTheControls()
         {
             // Each binding uses OnPropertyChanged, so a control change updates dataTune right away
             // rather than only on validation. Formatting is disabled, so values pass through
@@ -145,9 +145,9 @@ namespace GardaNo._0
         /// </summary>
         private void txt_Freq0_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            // (char)8 is Backspace and is let through so the user can still delete. Every other
+            // Backspace is let through so the user can still delete. Every other
             // non-digit key is dropped, so the Freq boxes accept whole numbers only.
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)8)
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)System.Windows.Forms.Keys.Back)
             {
                 e.Handled = true;
             }
@@ -160,7 +160,7 @@ namespace GardaNo._0
         {
             // Also allows '.', because this box holds a fractional frequency. Several points can
             // still be typed, and the Leave handler's parse falls back to 400 in that case.
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)8 && e.KeyChar != '.')
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)System.Windows.Forms.Keys.Back && e.KeyChar != '.')
             {
                 e.Handled = true;
             }
@@ -268,7 +268,7 @@ namespace GardaNo._0
             // Snaps the free-form frequency to one of the two channel steps when the box loses
             // focus. The result is written back only to the box text, and reaches dataTune through
             // the OldFreq binding.
-            string itmp = "";
+            string freqText = "";
             // 检测输入字符格式是不是满足
             double d;
             try
@@ -297,36 +297,36 @@ namespace GardaNo._0
             {
                 // Snapping example: 435.0123 gives test 43501230, whose remainders are 605 by 625
                 // and 230 by 500. The 500 step has the smaller remainder, so it is chosen.
-                int jut625 = (int)(test) % 625;
-                int jut500 = (int)(test) % 500;
-                int bHigh = 0;
-                if (jut625 < jut500)
-                    bHigh = 625;
+                int rem625 = (int)(test) % 625;
+                int rem500 = (int)(test) % 500;
+                int step = 0;
+                if (rem625 < rem500)
+                    step = 625;
                 else
-                    bHigh = 500;
+                    step = 500;
                 // The integer division always rounds down to a multiple of the chosen step, never
                 // up. In the example, 43501230 / 500 = 87002, and 87002 * 500 = 43501000, which is
                 // 435.01.
-                int mm = (int)(test) / bHigh;
-                test = mm * bHigh;
+                int steps = (int)(test) / step;
+                test = steps * step;
                 test = test / 100000;
-                itmp = test.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                freqText = test.ToString(System.Globalization.CultureInfo.InvariantCulture);
                 // Pads the text to 9 characters, always three digits, a point and five decimals.
                 // In the example, "435.01" becomes "435.01000". A whole number such as "435"
                 // reaches i == 3 first, gets its point there, and ends as "435.00000".
-                for (int i = itmp.Length; i < 9; i++)
+                for (int i = freqText.Length; i < 9; i++)
                 {
                   
                     if (i  == 3)
                     {
-                        itmp = itmp.Insert(i, ".");
+                        freqText = freqText.Insert(i, ".");
                     }
                     else
                     {
-                        itmp = itmp.Insert(i, "0");
+                        freqText = freqText.Insert(i, "0");
                 }
                 }
-                txt_OldFreq.Text = itmp;
+                txt_OldFreq.Text = freqText;
             }
             else
             {
@@ -351,7 +351,7 @@ namespace GardaNo._0
             {
                 // The dialog is given bufForDat but the controls are filled from progress.appData.
                 // Each control assignment then flows into bufForDat.dataTune through the bindings
-                // set up in bingDingTheControls.
+                // set up in bindingTheControls.
                 FormProgressBar progress = new FormProgressBar(bufForDat);
                 progress.Text = "读数据";
                 progress.portName = FormMain.portName;

@@ -16,7 +16,7 @@ namespace GardaNo._0
         private Button btn_Cancel;
         private Button btn_OK;
         private Button btn_Write;
-        private static bool flg = false;
+        private static bool setPwdFlg = false;
         private CheckBox cBox_SetPwd;
         private Label label_Pwd;
         private Label label_Pwd1;
@@ -111,14 +111,14 @@ namespace GardaNo._0
 
         private void cBox_SetPwd_CheckedChanged(object sender, EventArgs e)
         {
-            // flg is static, so the checkbox state is kept between openings of this dialog.
+            // setPwdFlg is static, so the checkbox state is kept between openings of this dialog.
             if (this.cBox_SetPwd.Checked)
             {
-                flg = true;
+                setPwdFlg = true;
             }
             else
             {
-                flg = false;
+                setPwdFlg = false;
             }
         }
 
@@ -168,8 +168,8 @@ namespace GardaNo._0
             // earlier opening.
             wPwdFlg = false;
             // Restores the last checkbox choice. This raises CheckedChanged, which writes the same
-            // value back to flg.
-            this.cBox_SetPwd.Checked = flg;
+            // value back to setPwdFlg.
+            this.cBox_SetPwd.Checked = setPwdFlg;
             this.ChangeFormLanguage(this.lang);
         }
 
